@@ -1,0 +1,33 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Security;
+using System.Reflection;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Attributes;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Il2CppInterop.Runtime.Runtime;
+using BO = Il2CppSystem.Reflection.BindingFlags;
+
+
+namespace Rust.Platform.Steam
+{
+    public partial class SteamPlatform : Il2CppSystem.Object
+    {
+        public unsafe sealed partial class _GetAuthSessionTicketAsync_d__53 : Il2CppSystem.ValueType
+        {
+            /// <summary>
+            /// Reading boxes a copy of the awaiter found at the field's offset inside this state
+            /// machine, so changes made to the returned wrapper do not reach the stored field.
+            /// </summary>
+            public unsafe Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Steamworks.AuthTicket> __u__1
+            {
+                get
+                {
+                    IntPtr fieldPtr = (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1));
+                    return new Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Steamworks.AuthTicket>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Steamworks.AuthTicket>>.NativeClassPtr, fieldPtr));
+                } 
+            }
+        }
+    }
+}
