@@ -7,12 +7,10 @@ using System.Runtime.Versioning;
 using System.Security;
 using System.Security.Permissions;
 using Steamworks;
-using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 namespace Rust.Platform.Steam;
 

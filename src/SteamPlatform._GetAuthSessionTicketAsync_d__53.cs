@@ -3,11 +3,8 @@ using System.Runtime.CompilerServices;
 using System.Security;
 using System.Reflection;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.Runtime;
-using BO = Il2CppSystem.Reflection.BindingFlags;
 
 
 namespace Rust.Platform.Steam
@@ -16,6 +13,19 @@ namespace Rust.Platform.Steam
     {
         public unsafe sealed partial class _GetAuthSessionTicketAsync_d__53 : Il2CppSystem.ValueType
         {
+            private static readonly IntPtr NativeFieldInfoPtr___u__1;
+
+            static _GetAuthSessionTicketAsync_d__53()
+            {
+                Il2CppClassPointerStore<_GetAuthSessionTicketAsync_d__53>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<SteamPlatform>.NativeClassPtr, "<GetAuthSessionTicketAsync>d__53");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_GetAuthSessionTicketAsync_d__53>.NativeClassPtr);
+                NativeFieldInfoPtr___u__1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_GetAuthSessionTicketAsync_d__53>.NativeClassPtr, "<>u__1");
+            }
+
+            public _GetAuthSessionTicketAsync_d__53(IntPtr pointer) : base(pointer)
+            {
+            }
+
             /// <summary>
             /// Reading boxes a copy of the awaiter found at the field's offset inside this state
             /// machine, so changes made to the returned wrapper do not reach the stored field.

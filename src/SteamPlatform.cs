@@ -4,7 +4,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppSystem.IO;
-using Rust.Platform.Common;
 
 namespace Rust.Platform.Steam;
 
@@ -22,7 +21,7 @@ public partial class SteamPlatform : Il2CppSystem.Object
 		// the single slot holds a fresh native copy of key.
 		IntPtr* intPtr = stackalloc IntPtr[1];
 		*intPtr = IL2CPP.ManagedStringToIl2Cpp(key);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SteamPlatform.NativeMethodInfoPtr_GetGlobalStatInt_Public_Virtual_Final_New_Int64_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SteamPlatform.NativeMethodInfoPtr_GetGlobalStatInt_Public_Virtual_Final_New_Int64_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 		// The native exception must be raised before the result is unboxed, because when the call
 		// throws, the returned pointer does not hold a valid boxed long.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -39,7 +38,7 @@ public partial class SteamPlatform : Il2CppSystem.Object
 		System.IntPtr exc = default(System.IntPtr);
 		IntPtr* intPtr = stackalloc IntPtr[1];
 		*intPtr = IL2CPP.ManagedStringToIl2Cpp(key);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SteamPlatform.NativeMethodInfoPtr_GetPlayerStatInt_Public_Virtual_Final_New_Int64_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SteamPlatform.NativeMethodInfoPtr_GetPlayerStatInt_Public_Virtual_Final_New_Int64_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(long*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -52,7 +51,7 @@ public partial class SteamPlatform : Il2CppSystem.Object
 		System.IntPtr exc = default(System.IntPtr);
 		IntPtr* intPtr = stackalloc IntPtr[1];
 		*intPtr = IL2CPP.ManagedStringToIl2Cpp(key);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SteamPlatform.NativeMethodInfoPtr_GetGlobalStatFloat_Public_Virtual_Final_New_Double_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SteamPlatform.NativeMethodInfoPtr_GetGlobalStatFloat_Public_Virtual_Final_New_Double_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// This is read as a double to match the native return type. Reading it with any other
 		// width would misread the boxed bytes.
@@ -67,7 +66,7 @@ public partial class SteamPlatform : Il2CppSystem.Object
 		System.IntPtr exc = default(System.IntPtr);
 		IntPtr* intPtr = stackalloc IntPtr[1];
 		*intPtr = IL2CPP.ManagedStringToIl2Cpp(key);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SteamPlatform.NativeMethodInfoPtr_GetPlayerStatFloat_Public_Virtual_Final_New_Double_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SteamPlatform.NativeMethodInfoPtr_GetPlayerStatFloat_Public_Virtual_Final_New_Double_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(double*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -82,7 +81,7 @@ public partial class SteamPlatform : Il2CppSystem.Object
 			System.IntPtr exc = System.IntPtr.Zero;
 			// Methods with no parameters pass a null argument array instead of an empty one.
 			IntPtr* param = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SteamPlatform.NativeMethodInfoPtr_get_OptimalSampleRate_Public_Virtual_Final_New_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SteamPlatform.NativeMethodInfoPtr_get_OptimalSampleRate_Public_Virtual_Final_New_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The unsigned 32-bit value is copied out of the native box. Its meaning is decided by
 			// the native side.
@@ -99,7 +98,7 @@ public partial class SteamPlatform : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			System.IntPtr exc = System.IntPtr.Zero;
 			IntPtr* param = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SteamPlatform.NativeMethodInfoPtr_get_VoiceRecord_Public_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SteamPlatform.NativeMethodInfoPtr_get_VoiceRecord_Public_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -114,7 +113,7 @@ public partial class SteamPlatform : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			System.IntPtr exc = System.IntPtr.Zero;
 			IntPtr* param = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SteamPlatform.NativeMethodInfoPtr_get_HasVoiceData_Public_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SteamPlatform.NativeMethodInfoPtr_get_HasVoiceData_Public_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -127,7 +126,7 @@ public partial class SteamPlatform : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		System.IntPtr exc = System.IntPtr.Zero;
 		IntPtr* param = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SteamPlatform.NativeMethodInfoPtr_GetCompressedVoiceData_Public_Virtual_Final_New_Il2CppStructArray_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SteamPlatform.NativeMethodInfoPtr_GetCompressedVoiceData_Public_Virtual_Final_New_Il2CppStructArray_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		IntPtr pointer = intPtr;
 		// A zero native pointer becomes null rather than a wrapper around nothing, so callers must
@@ -150,7 +149,7 @@ public partial class SteamPlatform : Il2CppSystem.Object
 		IntPtr* intPtr = stackalloc IntPtr[2];
 		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(data);
 		intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(outputStream);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SteamPlatform.NativeMethodInfoPtr_DecompressVoiceData_Public_Virtual_Final_New_Int32_Il2CppStructArray_1_Byte_MemoryStream_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SteamPlatform.NativeMethodInfoPtr_DecompressVoiceData_Public_Virtual_Final_New_Int32_Il2CppStructArray_1_Byte_MemoryStream_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -164,7 +163,7 @@ public partial class SteamPlatform : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			System.IntPtr exc = System.IntPtr.Zero;
 			IntPtr* param = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SteamPlatform.NativeMethodInfoPtr_get_IsValid_Public_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SteamPlatform.NativeMethodInfoPtr_get_IsValid_Public_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -180,7 +179,7 @@ public partial class SteamPlatform : Il2CppSystem.Object
 		// zero pointer.
 		IntPtr* param = stackalloc IntPtr[1];
 		*param = IL2CPP.Il2CppObjectBaseToPtr(hooks);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SteamPlatform.NativeMethodInfoPtr_Initialize_Public_Virtual_Final_New_Boolean_IPlatformHooks_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SteamPlatform.NativeMethodInfoPtr_Initialize_Public_Virtual_Final_New_Boolean_IPlatformHooks_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -194,7 +193,7 @@ public partial class SteamPlatform : Il2CppSystem.Object
 		IntPtr* param = null;
 		// The invoke result is discarded because the native method returns void. Only the
 		// exception pointer is checked.
-		IL2CPP.il2cpp_runtime_invoke(SteamPlatform.NativeMethodInfoPtr_Shutdown_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(SteamPlatform.NativeMethodInfoPtr_Shutdown_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -205,7 +204,7 @@ public partial class SteamPlatform : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		System.IntPtr exc = default(System.IntPtr);
 		IntPtr* param = null;
-		IL2CPP.il2cpp_runtime_invoke(SteamPlatform.NativeMethodInfoPtr_Update_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(SteamPlatform.NativeMethodInfoPtr_Update_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -221,7 +220,7 @@ public partial class SteamPlatform : Il2CppSystem.Object
 	{
 		System.IntPtr exc = System.IntPtr.Zero;
 		IntPtr* param = null;
-		IL2CPP.il2cpp_runtime_invoke(SteamPlatform.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(SteamPlatform.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 }

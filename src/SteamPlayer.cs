@@ -3,11 +3,8 @@ using System.Runtime.CompilerServices;
 using System.Security;
 using System.Reflection;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.Runtime;
-using BO = Il2CppSystem.Reflection.BindingFlags;
 
 
 namespace Rust.Platform.Steam

@@ -1,0 +1,56 @@
+// Interop runtime replacement: the base of every wrapper, holding only the native object pointer.
+using System;
+
+namespace Il2CppInterop.Runtime.InteropTypes
+{
+	public class Il2CppObjectBase
+	{
+		public IntPtr Pointer { get; }
+
+		public Il2CppObjectBase(IntPtr pointer) { Pointer = pointer; }
+	}
+}
+
+namespace Il2CppInterop.Runtime.InteropTypes.Arrays
+{
+	/// <summary>A native array of unmanaged elements, read and written in native memory.</summary>
+	public unsafe class Il2CppStructArray<T> : Il2CppObjectBase where T : unmanaged
+	{
+		public Il2CppStructArray(IntPtr pointer) : base(pointer) { }
+
+		public Il2CppStructArray(T[] values)
+			: base(IL2CPP.il2cpp_array_new(Il2CppClassPointerStore<T>.NativeClassPtr, (ulong)values.Length))
+		{
+			for (int i = 0; i < values.Length; i++) this[i] = values[i];
+		}
+
+		public int Length => (int)*(long*)(Pointer + 24);
+
+		public T this[int index]
+		{
+			get => (uint)index < (uint)Length ? ((T*)(Pointer + 32))[index] : throw new IndexOutOfRangeException();
+			set { if ((uint)index >= (uint)Length) throw new IndexOutOfRangeException(); ((T*)(Pointer + 32))[index] = value; }
+		}
+	}
+}
+
+namespace Il2CppInterop.Common.Attributes
+{
+	[AttributeUsage(AttributeTargets.Method | AttributeTargets.Constructor)]
+	public class CallerCountAttribute : Attribute
+	{
+		public CallerCountAttribute(int count) { }
+	}
+
+	[AttributeUsage(AttributeTargets.Method | AttributeTargets.Constructor)]
+	public class CachedScanResultsAttribute : Attribute
+	{
+		public long RefRangeStart, RefRangeEnd, XrefRangeStart, XrefRangeEnd, MetadataInitTokenRva, MetadataInitFlagRva;
+	}
+
+	[AttributeUsage(AttributeTargets.All)]
+	public class ObfuscatedNameAttribute : Attribute
+	{
+		public ObfuscatedNameAttribute(string obfuscatedName) { }
+	}
+}
