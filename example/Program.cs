@@ -23,6 +23,26 @@ platform.Update();
 platform.Update();
 Console.WriteLine($"Callback runs after two updates: {SteamState.CallbackRuns}");
 
+// Stats
+SteamState.PlayerStatsInt["kills"] = 12;
+SteamState.PlayerStatsInt["deaths"] = 3;
+SteamState.GlobalStatsInt["kills"] = 9000000000;
+SteamState.PlayerStatsFloat["distance_walked"] = 1234.5;
+SteamState.GlobalStatsFloat["distance_walked"] = 2.5e9;
+Console.WriteLine($"Player kills {platform.GetPlayerStatInt("kills")}, deaths {platform.GetPlayerStatInt("deaths")}, global kills {platform.GetGlobalStatInt("kills")}");
+Console.WriteLine($"Player distance {platform.GetPlayerStatFloat("distance_walked")}, global distance {platform.GetGlobalStatFloat("distance_walked")}");
+Console.WriteLine($"no_such_stat: {platform.GetPlayerStatInt("no_such_stat")} {platform.GetGlobalStatFloat("no_such_stat")}");
+
+// Voice
+SteamState.VoiceSampleRate = 24000;
+SteamState.VoiceRecording = true;
+SteamState.CapturedVoice = new byte[] { 1, 2, 3, 250 };
+Console.WriteLine($"OptimalSampleRate {platform.OptimalSampleRate}, VoiceRecord {platform.VoiceRecord}, HasVoiceData {platform.HasVoiceData}");
+var voice = platform.GetCompressedVoiceData();
+Console.WriteLine($"Compressed voice: {string.Join(",", voice)}; HasVoiceData {platform.HasVoiceData}, again: {platform.GetCompressedVoiceData()?.ToString() ?? "null"}");
+var output = new Il2CppSystem.IO.MemoryStream();
+Console.WriteLine($"Decompressed {platform.DecompressVoiceData(voice, output)} bytes: {string.Join(",", output.ToArray())}");
+
 // (later jobs run here, on the initialised platform)
 
 platform.Shutdown();

@@ -14,7 +14,7 @@ namespace Il2CppInterop.Runtime.InteropTypes
 namespace Il2CppInterop.Runtime.InteropTypes.Arrays
 {
 	/// <summary>A native array of unmanaged elements, read and written in native memory.</summary>
-	public unsafe class Il2CppStructArray<T> : Il2CppObjectBase where T : unmanaged
+	public unsafe class Il2CppStructArray<T> : Il2CppObjectBase, System.Collections.Generic.IEnumerable<T> where T : unmanaged
 	{
 		public Il2CppStructArray(IntPtr pointer) : base(pointer) { }
 
@@ -31,6 +31,13 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
 			get => (uint)index < (uint)Length ? ((T*)(Pointer + 32))[index] : throw new IndexOutOfRangeException();
 			set { if ((uint)index >= (uint)Length) throw new IndexOutOfRangeException(); ((T*)(Pointer + 32))[index] = value; }
 		}
+
+		public System.Collections.Generic.IEnumerator<T> GetEnumerator()
+		{
+			for (int i = 0; i < Length; i++) yield return this[i];
+		}
+
+		System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() => GetEnumerator();
 	}
 }
 

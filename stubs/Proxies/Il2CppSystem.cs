@@ -102,6 +102,11 @@ namespace Il2CppSystem.IO
 		static MemoryStream() { Il2CppClassPointerStore<MemoryStream>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System.IO", "MemoryStream"); }
 
 		public MemoryStream(IntPtr pointer) : base(pointer) { }
+
+		public MemoryStream() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MemoryStream>.NativeClassPtr)) { NativeCall.Invoke(this, ".ctor"); }
+
+		public Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<byte> ToArray()
+			=> NativeCall.Value<Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<byte>>(this, "ToArray");
 	}
 }
 
