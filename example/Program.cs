@@ -43,6 +43,26 @@ Console.WriteLine($"Compressed voice: {string.Join(",", voice)}; HasVoiceData {p
 var output = new Il2CppSystem.IO.MemoryStream();
 Console.WriteLine($"Decompressed {platform.DecompressVoiceData(voice, output)} bytes: {string.Join(",", output.ToArray())}");
 
+// Platform fields
+Console.WriteLine($"Fields: {platform._UserId_k__BackingField} {platform._UserName_k__BackingField} {platform._Country_k__BackingField} {platform._Language_k__BackingField} {platform._Version_k__BackingField} {platform._Branch_k__BackingField}");
+platform._UserName_k__BackingField = "grace";
+platform.confiscatedLoop = true;
+platform._avatars = null;
+Console.WriteLine($"Written: {platform._UserName_k__BackingField}, confiscatedLoop {platform.confiscatedLoop}, _avatars {platform._avatars?.ToString() ?? "null"}");
+
+// Avatar-loading state machine
+SteamState.Avatars[76561198000000042] = (32, 32, new byte[32 * 32 * 4]);
+var loader = new SteamPlatform._LoadAvatarFromSteamAsync_d__1(SteamHost.NewLoadAvatarStateMachine());
+loader.userId = 76561198000000042;
+loader.texture = new UnityEngine.Texture2D(SteamHost.NewTexture2D(2, 2));
+Console.Write($"Avatar state {loader.__1__state}");
+loader.MoveNext();
+Console.WriteLine($" -> {loader.__1__state}, texture {loader.texture.width}x{loader.texture.height}");
+
+// Auth-ticket state machine's awaiter, and SteamPlatform.<>c
+var ticketMachine = new SteamPlatform._GetAuthSessionTicketAsync_d__53(SteamHost.NewAuthTicketStateMachine());
+Console.WriteLine($"Awaiter read twice gives two boxed copies: {ticketMachine.__u__1.Pointer != ticketMachine.__u__1.Pointer}; new <>c: {new SteamPlatform.__c().Pointer != IntPtr.Zero}");
+
 // (later jobs run here, on the initialised platform)
 
 platform.Shutdown();

@@ -38,6 +38,7 @@ public static unsafe partial class SteamHost
 		DelegateClass("Action`1", 1);
 		DateTimeOffset = ValueClass("mscorlib.dll", "System", "DateTimeOffset", ("_dateTime", 8), ("_offsetMinutes", 2));
 		DefineClass("mscorlib.dll", "System.IO", "MemoryStream", ("_buffer", Ref));
+		DefineClass("mscorlib.dll", "System.Threading.Tasks", "Task`1");
 		foreach (var name in new[] { "TaskAwaiter", "TaskAwaiter`1", "AsyncVoidMethodBuilder", "AsyncTaskMethodBuilder`1" })
 			ValueClass("mscorlib.dll", "System.Runtime.CompilerServices", name, ("m_task", Ref));
 

@@ -9,5 +9,9 @@ namespace UnityEngine
 		static Texture2D() { Il2CppClassPointerStore<Texture2D>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "Texture2D"); }
 
 		public Texture2D(IntPtr pointer) : base(pointer) { }
+
+		public int width => Il2CppSystem.NativeCall.Value<int>(this, "get_width");
+
+		public int height => Il2CppSystem.NativeCall.Value<int>(this, "get_height");
 	}
 }
