@@ -48,7 +48,7 @@ namespace Il2CppSystem
 		public TResult Invoke(T arg) => NativeCall.Value<TResult>(this, "Invoke", NativeCall.Arg(arg));
 	}
 
-	public sealed class Action<T> : Object
+	public sealed partial class Action<T> : Object
 	{
 		static Action() { Il2CppClassPointerStore<Action<T>>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "Action`1"); }
 
