@@ -28,6 +28,9 @@ public static unsafe partial class SteamHost
 
 	const uint T = 100663296;
 
+	/// <summary>Any use of the host's helpers first has the runtime register its classes.</summary>
+	static SteamHost() => System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(NativeRuntime).TypeHandle);
+
 	internal static void Register()
 	{
 		var obj = Mscorlib("System", "Object");
