@@ -14,7 +14,6 @@ public static unsafe class NativeCollections
 		List = DefineClass("mscorlib.dll", "System.Collections.Generic", "List`1", ("_items", -1), ("_size", 4), ("_elementClass", 8));
 		AddMethod(List, 0, "get_Count", 0, (self, a) => Box(Get<int>(self, "_size")));
 		AddMethod(List, 0, "get_Item", 1, (self, a) => Result(ElementClass(self), Item(self, *(int*)a[0])));
-		AddMethod(List, 0, "Add", 1, (self, a) => { Add(self, Stored(ElementClass(self), a[0])); return 0; });
 		AddMethod(List, 0, "GetEnumerator", 0, (self, a) => { nint e = New(Enumerator); SetRef(e, "_list", self); Set(e, "_index", -1); return e; });
 
 		Enumerator = DefineClass("mscorlib.dll", "System.Collections.Generic", "Enumerator", ("_list", -1), ("_index", 4));
@@ -27,7 +26,6 @@ public static unsafe class NativeCollections
 
 		Dictionary = DefineClass("mscorlib.dll", "System.Collections.Generic", "Dictionary`2", ("_keys", -1), ("_values", -1), ("_keyClass", 8));
 		AddMethod(Dictionary, 0, "get_Count", 0, (self, a) => Box(Count(GetRef(self, "_keys"))));
-		AddMethod(Dictionary, 0, "ContainsKey", 1, (self, a) => Box(IndexOf(self, Stored(KeyClass(self), a[0])) >= 0));
 		AddMethod(Dictionary, 0, "get_Item", 1, (self, a) =>
 		{
 			int i = IndexOf(self, Stored(KeyClass(self), a[0]));

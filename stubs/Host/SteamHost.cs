@@ -35,7 +35,6 @@ public static unsafe partial class SteamHost
 	{
 		var obj = Mscorlib("System", "Object");
 		AddMethod(obj, 0, "Equals", 1, (self, a) => Box(self == a[0]), "Object");
-		AddMethod(obj, 0, "GetHashCode", 0, (self, a) => Box((int)self));
 		NativeCollections.Register();
 		DelegateClass("Func`2", 1);
 		DelegateClass("Action`1", 1);

@@ -56,8 +56,6 @@ public static unsafe class IL2CPP
 
 	public static void il2cpp_gc_wbarrier_set_field(IntPtr obj, IntPtr targetAddress, IntPtr value) => *(IntPtr*)targetAddress = value;
 
-	public static IntPtr il2cpp_array_new(IntPtr elementTypeInfo, ulong length) => NativeRuntime.NewArray(NativeRuntime.Class(elementTypeInfo), (int)length);
-
 	public static IntPtr Il2CppObjectBaseToPtr(Il2CppObjectBase obj) => obj?.Pointer ?? IntPtr.Zero;
 
 	public static IntPtr Il2CppObjectBaseToPtrNotNull(Il2CppObjectBase obj)

@@ -18,19 +18,9 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
 	{
 		public Il2CppStructArray(IntPtr pointer) : base(pointer) { }
 
-		public Il2CppStructArray(T[] values)
-			: base(IL2CPP.il2cpp_array_new(Il2CppClassPointerStore<T>.NativeClassPtr, (ulong)values.Length))
-		{
-			for (int i = 0; i < values.Length; i++) this[i] = values[i];
-		}
-
 		public int Length => (int)*(long*)(Pointer + 24);
 
-		public T this[int index]
-		{
-			get => (uint)index < (uint)Length ? ((T*)(Pointer + 32))[index] : throw new IndexOutOfRangeException();
-			set { if ((uint)index >= (uint)Length) throw new IndexOutOfRangeException(); ((T*)(Pointer + 32))[index] = value; }
-		}
+		public T this[int index] => (uint)index < (uint)Length ? ((T*)(Pointer + 32))[index] : throw new IndexOutOfRangeException();
 
 		public System.Collections.Generic.IEnumerator<T> GetEnumerator()
 		{

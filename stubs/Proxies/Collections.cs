@@ -33,8 +33,6 @@ namespace Il2CppSystem.Collections.Generic
 		static List() { Il2CppClassPointerStore<List<T>>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System.Collections.Generic", "List`1"); }
 
 		public List(IntPtr pointer) : base(pointer) { }
-
-		public void Add(T item) => NativeCall.Invoke(this, "Add", NativeCall.Arg(item));
 	}
 
 	public class Dictionary<TKey, TValue> : Il2CppSystem.Object
@@ -44,8 +42,6 @@ namespace Il2CppSystem.Collections.Generic
 		public Dictionary(IntPtr pointer) : base(pointer) { }
 
 		public int Count => NativeCall.Value<int>(this, "get_Count");
-
-		public bool ContainsKey(TKey key) => NativeCall.Value<bool>(this, "ContainsKey", NativeCall.Arg(key));
 
 		public TValue this[TKey key] => NativeCall.Value<TValue>(this, "get_Item", NativeCall.Arg(key));
 	}

@@ -34,8 +34,6 @@ namespace Il2CppSystem
 
 	public sealed class Nullable<T> : ValueType
 	{
-		static Nullable() { Il2CppClassPointerStore<Nullable<T>>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "Nullable`1"); }
-
 		public Nullable(IntPtr pointer) : base(pointer) { }
 	}
 
@@ -44,8 +42,6 @@ namespace Il2CppSystem
 		static Func() { Il2CppClassPointerStore<Func<T, TResult>>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "Func`2"); }
 
 		public Func(IntPtr pointer) : base(pointer) { }
-
-		public TResult Invoke(T arg) => NativeCall.Value<TResult>(this, "Invoke", NativeCall.Arg(arg));
 	}
 
 	public sealed partial class Action<T> : Object
