@@ -99,15 +99,14 @@ lookup.MoveNext();
 Console.WriteLine($"State machine: state {lookup.__1__state}, player {lookup._player_5__2.UserName}, cached {platform._playerCache[76561198000000077].UserName} ({platform._playerCache.Count} in cache)");
 
 // Server query
-SteamState.Servers.Add(new("Alpha", "127.0.0.1", 27100, 12));
-SteamState.Servers.Add(new("Beta", "127.0.0.1", 27101, 0));
+SteamState.Server[] servers = [new("Alpha", "127.0.0.1", 27100, 12), new("Beta", "127.0.0.1", 27101, 0)];
 var internet = new SteamState.ServerList();
 var query = new SteamServerQuery(SteamHost.NewServerQuery(ServerQuerySet.Internet, SteamHost.NewServerList(internet)));
 var onFound = new Il2CppSystem.Action<ServerInfo>(s => Console.WriteLine($"Found: {s.Name} {s.Address}:{s.Port} ({s.Players} players)"));
 query.add_OnServerFound(onFound);
 query.AddFilter("region", "eu");
 var closure = new SteamServerQuery.__c__DisplayClass13_0 { __4__this = query };
-closure.serverList = new(SteamHost.NewServerInfoList(SteamState.Servers));
+closure.serverList = new(SteamHost.NewServerInfoList(servers));
 closure.__ctor_b__0();
 Console.WriteLine($"QuerySet: {query.QuerySet}, Servers: {query.Servers.Count}");
 foreach (var s in query.Servers) Console.WriteLine($"  {s.Name}");

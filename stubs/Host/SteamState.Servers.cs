@@ -1,5 +1,5 @@
 // Host stand-in: the Steam-side state of server queries and workshop content: the servers Steam
-// answers with, the server lists queries run on (their filters, whether disposed), workshop items.
+// answers with (as ServerInfo values), the server lists queries run on (their filters, whether disposed), workshop items.
 using System.Collections.Generic;
 
 namespace Host;
@@ -22,7 +22,6 @@ public static partial class SteamState
 		public bool IsInstalled, IsDownloadPending, IsDownloading;
 	}
 
-	public static readonly List<Server> Servers = new();
 	public static readonly List<ServerList> ServerLists = new();
 	public static readonly Dictionary<ulong, WorkshopItem> WorkshopItems = new();
 }
