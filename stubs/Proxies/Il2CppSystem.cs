@@ -71,6 +71,13 @@ namespace Il2CppSystem
 
 		public static T Value<T>(Il2CppObjectBase self, string name, params IntPtr[] args) => FromResult<T>(Invoke(self, name, args));
 
+		/// <summary>Reads an instance field of the wrapped native object at its runtime offset.</summary>
+		public static T Field<T>(Il2CppObjectBase self, string name) where T : unmanaged
+		{
+			IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(self);
+			return *(T*)(obj + (int)IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(IL2CPP.il2cpp_object_get_class(obj), name)));
+		}
+
 		public static T FromResult<T>(IntPtr result)
 		{
 			if (typeof(T) == typeof(string)) return (T)(object)IL2CPP.Il2CppStringToManaged(result);

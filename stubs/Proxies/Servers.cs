@@ -26,16 +26,13 @@ namespace Rust.Platform
 {
 	public sealed unsafe partial class ServerInfo
 	{
-		public string Name => IL2CPP.Il2CppStringToManaged(*(IntPtr*)Field("Name"));
+		public string Name => IL2CPP.Il2CppStringToManaged(Il2CppSystem.NativeCall.Field<IntPtr>(this, "Name"));
 
-		public string Address => IL2CPP.Il2CppStringToManaged(*(IntPtr*)Field("Address"));
+		public string Address => IL2CPP.Il2CppStringToManaged(Il2CppSystem.NativeCall.Field<IntPtr>(this, "Address"));
 
-		public int Port => *(int*)Field("Port");
+		public int Port => Il2CppSystem.NativeCall.Field<int>(this, "Port");
 
-		public int Players => *(int*)Field("Players");
-
-		IntPtr Field(string name) => IL2CPP.Il2CppObjectBaseToPtrNotNull(this)
-			+ (int)IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ServerInfo>.NativeClassPtr, name));
+		public int Players => Il2CppSystem.NativeCall.Field<int>(this, "Players");
 	}
 }
 
@@ -43,7 +40,6 @@ namespace Steamworks.Ugc
 {
 	public sealed unsafe partial class Item
 	{
-		public ulong Id => *(ulong*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)
-			+ (int)IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Item>.NativeClassPtr, "_id")));
+		public ulong Id => Il2CppSystem.NativeCall.Field<ulong>(this, "_id");
 	}
 }
