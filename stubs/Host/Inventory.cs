@@ -20,14 +20,6 @@ public static unsafe partial class SteamHost
 		PlayerItemRecipe = ValueClass("Rust.Platform.dll", "Rust.Platform", "PlayerItemRecipe", ("ResultDefinitionId", 4), ("Ingredients", Ref));
 		PlayerIngredient = NestedClass(PlayerItemRecipe, "Ingredient", true, ("DefinitionId", 4), ("Amount", 4));
 
-		// <>c: the class initialisation runs .cctor, which sets <>9 to an instance made through .ctor.
-		foreach (var (c, first) in new[] { (InventoryC, T + 153), (ItemDefinitionC, T + 156) })
-		{
-			var cctor = Body(c, first, (self, a) => { *(nint*)StaticAddr(c, "<>9") = Construct(c); return 0; });
-			Body(c, first + 1, (self, a) => 0);
-			c.Cctor = () => Call(cctor, 0, null);
-		}
-
 		// SteamItemDefinition
 		var D = SteamItemDefinition;
 		Body(D, T + 24, (self, a) => GetRef(self, "<Value>k__BackingField"));
@@ -69,8 +61,9 @@ public static unsafe partial class SteamHost
 			SetRef(recipe, "Ingredients", to);
 			return recipe;
 		});
-		Body(D, T + 41, (self, a) => Box(a[0] != 0 && ClassOf(a[0]) == D && DefId(a[0]) == DefId(self)));
-		Body(D, T + 42, (self, a) => Box(a[0] != 0 && ClassOf(a[0]) == D && DefId(a[0]) == DefId(self)));
+		NativeBody sameDefinition = (self, a) => Box(a[0] != 0 && ClassOf(a[0]) == D && DefId(a[0]) == DefId(self));
+		Body(D, T + 41, sameDefinition);
+		Body(D, T + 42, sameDefinition);
 		Body(D, T + 43, (self, a) => Box(DefId(self)));
 		Body(ItemDefinitionC, T + 158, (self, a) =>
 		{

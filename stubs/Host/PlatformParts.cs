@@ -1,5 +1,5 @@
 // Host stand-in: native bodies of SteamPlatform's compiler-generated parts (the avatar-loading state
-// machine, the <>c class), the engine's Texture2D, and helpers making the objects the game makes.
+// machine), the engine's Texture2D, and helpers making the objects the game makes.
 using static Host.NativeRuntime;
 
 namespace Host;
@@ -28,9 +28,6 @@ public static unsafe partial class SteamHost
 			return 0;
 		});
 		Body(LoadAvatarStateMachine, T + 160, (self, a) => { NotNull(a[0], "stateMachine"); return 0; });
-
-		PlatformC.Cctor = () => *(nint*)StaticAddr(PlatformC, "<>9") = Construct(PlatformC);
-		Body(PlatformC, T + 162, (self, a) => 0);
 	}
 
 	/// <summary>A texture as the game makes one before an avatar is loaded into it.</summary>

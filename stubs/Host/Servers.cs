@@ -89,41 +89,6 @@ public static unsafe partial class SteamHost
 
 	static SteamState.WorkshopItem WorkshopItem(nint content) => SteamState.WorkshopItems.GetValueOrDefault(WorkshopId(content));
 
-	// ---- delegates: a combined delegate keeps its invocation list in "delegates" ----
-	static nint[] Invocations(nint d)
-	{
-		if (d == 0) return [];
-		nint list = GetRef(d, "delegates");
-		return list == 0 ? [d] : new ReadOnlySpan<nint>((void*)ArrayData(list), ArrayLength(list)).ToArray();
-	}
-
-	static nint CombinedDelegate(NativeClass k, nint[] invocations)
-	{
-		if (invocations.Length < 2) return invocations.Length == 0 ? 0 : invocations[0];
-		nint d = New(k), list = NewArray(Mscorlib("System", "Object"), invocations.Length);
-		invocations.CopyTo(new Span<nint>((void*)ArrayData(list), invocations.Length));
-		SetRef(d, "delegates", list);
-		return d;
-	}
-
-	static nint CombineDelegates(nint a, nint b) => a == 0 ? b : b == 0 ? a : CombinedDelegate(ClassOf(a), [.. Invocations(a), .. Invocations(b)]);
-
-	static bool SameDelegate(nint a, nint b) => a == b || (ClassOf(a) == ClassOf(b) && GetRef(a, "m_target") == GetRef(b, "m_target")
-		&& Get<nint>(a, "method") == Get<nint>(b, "method") && Get<nint>(a, "managed") == Get<nint>(b, "managed") && GetRef(a, "delegates") == 0);
-
-	/// <summary>Removes the last run of <paramref name="value"/>'s invocation list from <paramref name="source"/>'s.</summary>
-	static nint RemoveDelegate(nint source, nint value)
-	{
-		nint[] list = Invocations(source), remove = Invocations(value);
-		for (int i = list.Length - remove.Length; remove.Length > 0 && i >= 0; i--)
-		{
-			int j = 0;
-			while (j < remove.Length && SameDelegate(list[i + j], remove[j])) j++;
-			if (j == remove.Length) return CombinedDelegate(ClassOf(source), [.. list[..i], .. list[(i + j)..]]);
-		}
-		return source;
-	}
-
 	// ---- objects the game makes, for the example and tests ----
 	/// <summary>A native Steam-side server list (Steamworks.ServerList.Base) standing for <paramref name="state"/>.</summary>
 	public static IntPtr NewServerList(SteamState.ServerList state)

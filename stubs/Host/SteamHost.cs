@@ -64,6 +64,7 @@ public static unsafe partial class SteamHost
 		Methods(SteamInventory, T + 12, "get_Value", "get_Items", ".ctor/1", "Dispose", "BelongsTo/1", "Serialize");
 		InventoryC = NestedClass(SteamInventory, "<>c", false, ("@<>9", Ref), ("@<>9__6_0", Ref));
 		Methods(InventoryC, T + 153, ".cctor", ".ctor", "<.ctor>b__6_0/1");
+		ClosureClass(InventoryC);
 
 		SteamItem = DefineClass(Asm, Ns, "SteamItem", ("Value", InventoryItem.ValueSize));
 		Methods(SteamItem, T + 18, ".ctor/1", "get_DefinitionId", "get_Quantity", "get_Acquired", "get_WorkshopId", "get_ItemShortName");
@@ -75,6 +76,7 @@ public static unsafe partial class SteamHost
 			"Equals/1:Object", "GetHashCode");
 		ItemDefinitionC = NestedClass(SteamItemDefinition, "<>c", false, ("@<>9", Ref), ("@<>9__31_0", Ref));
 		Methods(ItemDefinitionC, T + 156, ".cctor", ".ctor", "<SteamToPlatformRecipe>b__31_0/1");
+		ClosureClass(ItemDefinitionC);
 
 		SteamPlatform = DefineClass(Asm, Ns, "SteamPlatform", ("_avatars", Ref), ("_dlcCache", Ref), ("_workshopCache", Ref),
 			("<ItemDefinitions>k__BackingField", Ref), ("<Items>k__BackingField", Ref), ("confiscatedLoop", 1), ("_playerCache", Ref),
@@ -99,6 +101,7 @@ public static unsafe partial class SteamHost
 		PlatformC = NestedClass(SteamPlatform, "<>c", false, ("@<>9", Ref), ("@<>9__13_0", Ref), ("@<>9__20_0", Ref), ("@<>9__21_0", Ref), ("@<>9__94_0", Ref));
 		Methods(PlatformC, T + 161, ".cctor", ".ctor", "<OnDefinitionsUpdated>b__13_0/1", "<CraftItem>b__20_0/1", "<GetItemDefinitionsWithPrices>b__21_0/1",
 			"<Initialize>b__94_0/1");
+		ClosureClass(PlatformC);
 		AuthTicketStateMachine = NestedClass(SteamPlatform, "<GetAuthSessionTicketAsync>d__53", true, ("<>1__state", 4),
 			("<>t__builder", Mscorlib("System.Runtime.CompilerServices", "AsyncTaskMethodBuilder`1").ValueSize), ("<>4__this", Ref),
 			("<>u__1", Mscorlib("System.Runtime.CompilerServices", "TaskAwaiter`1").ValueSize));
@@ -129,6 +132,13 @@ public static unsafe partial class SteamHost
 		RegisterPlayers();
 		RegisterInventory();
 		RegisterServers();
+	}
+
+	/// <summary>A &lt;&gt;c class: its native .ctor does nothing, and its class initialisation sets &lt;&gt;9 to the single instance.</summary>
+	static void ClosureClass(NativeClass c)
+	{
+		FindMethod(c, ".ctor", 0).Body = (self, a) => 0;
+		c.Cctor = () => *(nint*)StaticAddr(c, "<>9") = Construct(c);
 	}
 
 	static partial void RegisterStatsAndVoice();
