@@ -38,6 +38,8 @@ public class ServerQueryAndWorkshopTests
 		Assert.Equal(["a:Alpha", "b:127.0.0.1:27100", "a:Beta", "b:127.0.0.1:27101"], seen);
 		Assert.Equal(["Alpha", "Beta"], query.Servers.Select(s => s.Name));
 		Assert.Equal(12, query._Servers_k__BackingField[0].Players);
+		var alpha = query.Servers[0];
+		Assert.True(alpha.Equals((Il2CppSystem.Object)alpha));
 		Assert.Equal("eu", steamList.Filters["region"]);
 
 		query.remove_OnServerFound(a);

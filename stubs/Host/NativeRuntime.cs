@@ -98,6 +98,7 @@ public static unsafe class NativeRuntime
 	static NativeClass Define(NativeClass k, (string name, int size)[] fields)
 	{
 		k.Handle = NewHandle(k);
+		k.Parent = Mscorlib("System", "Object");
 		int maxAlign = 1;
 		foreach (var (fname, fsize) in fields)
 		{

@@ -86,11 +86,11 @@ namespace Il2CppSystem
 			return System.Runtime.CompilerServices.Unsafe.Read<T>((void*)IL2CPP.il2cpp_object_unbox(result));
 		}
 
-		/// <summary>An argument slot: the object for reference types, the unboxed data for value types.</summary>
+		/// <summary>An argument slot by the parameter's type: the object for reference types, the unboxed data for value types.</summary>
 		public static IntPtr Arg<T>(T value)
 		{
 			if (value is string s) return IL2CPP.ManagedStringToIl2Cpp(s);
-			if (value is ValueType v) return IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(v));
+			if (value is ValueType v && typeof(ValueType).IsAssignableFrom(typeof(T))) return IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(v));
 			if (value is Il2CppObjectBase o || value == null) return IL2CPP.Il2CppObjectBaseToPtr(value as Il2CppObjectBase);
 			IntPtr box = IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<T>.NativeClassPtr, (IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref value));
 			return IL2CPP.il2cpp_object_unbox(box);
