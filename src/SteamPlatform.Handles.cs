@@ -114,7 +114,7 @@ public partial class SteamPlatform : Il2CppSystem.Object
 			// The offset is looked up at runtime from the field handle resolved in the static
 			// constructor, so the wrapper follows the native layout rather than a hard-coded
 			// offset.
-			nint num = *(nint*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(SteamPlatform.NativeFieldInfoPtr__avatars));
+			nint num = *(nint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SteamPlatform.NativeFieldInfoPtr__avatars));
 			AvatarCache result;
 			// A zero pointer means the native field holds null; the getter then returns null
 			// instead of wrapping address zero, so callers must check for null.
@@ -129,12 +129,12 @@ public partial class SteamPlatform : Il2CppSystem.Object
 		{
 			// Il2CppObjectBaseToPtrNotNull throws if this wrapper has no native object, so the
 			// setter fails before any memory is written.
-			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The store goes through the runtime's write barrier rather than a plain pointer
 			// write, so the garbage collector learns that this object now references the new
 			// value. Il2CppObjectBaseToPtr maps a null value to a zero pointer, which clears the
 			// field.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(num, num + (int)IL2CPP.il2cpp_field_get_offset(SteamPlatform.NativeFieldInfoPtr__avatars), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(num, num + (int)IL2CPP.il2cpp_field_get_offset(SteamPlatform.NativeFieldInfoPtr__avatars), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -149,7 +149,7 @@ public partial class SteamPlatform : Il2CppSystem.Object
 		{
 			// The address is computed the same way as for _avatars: the native object pointer plus
 			// the runtime-reported offset of _dlcCache.
-			nint num = *(nint*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(SteamPlatform.NativeFieldInfoPtr__dlcCache));
+			nint num = *(nint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SteamPlatform.NativeFieldInfoPtr__dlcCache));
 			Il2CppSystem.Collections.Generic.Dictionary<int, SteamDownloadableContent> result;
 			if (num != 0)
 			{
@@ -164,10 +164,10 @@ public partial class SteamPlatform : Il2CppSystem.Object
 		{
 			// Resolving the native pointer of this first means a detached wrapper throws before
 			// the barrier call.
-			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// As with _avatars, the write barrier keeps the collector aware of the new reference;
 			// a null value stores zero.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(num, num + (int)IL2CPP.il2cpp_field_get_offset(SteamPlatform.NativeFieldInfoPtr__dlcCache), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(num, num + (int)IL2CPP.il2cpp_field_get_offset(SteamPlatform.NativeFieldInfoPtr__dlcCache), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 

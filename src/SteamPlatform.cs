@@ -174,7 +174,7 @@ public partial class SteamPlatform : Il2CppSystem.Object
 	public virtual unsafe bool Initialize(IPlatformHooks hooks)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr exc = (IntPtr)default;
+		System.IntPtr exc = default(System.IntPtr);
 		// hooks is passed the same way, so a null hooks object reaches the native Initialize as a
 		// zero pointer.
 		IntPtr* param = stackalloc IntPtr[1];

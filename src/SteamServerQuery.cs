@@ -53,7 +53,7 @@ public partial class SteamServerQuery : Il2CppSystem.Object
 			// Il2cpp_runtime_invoke takes an array of argument pointers. One stack slot holds the
 			// single reference argument.
 			IntPtr* ptr = stackalloc IntPtr[1];
-			*ptr = (value != null) ? IL2CPP.Il2CppObjectBaseToPtr(value) : ((IntPtr)0);
+			*ptr = (value != null) ? IL2CPP.Il2CppObjectBaseToPtr(value) : IntPtr.Zero;
 			// The setter is private on the native side. Invoking it by method pointer reaches it
 			// anyway, and any native logic in the setter still runs.
 			IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Query_Private_Void_Base_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
@@ -144,7 +144,7 @@ public partial class SteamServerQuery : Il2CppSystem.Object
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr* ptr = stackalloc IntPtr[1];
-		*ptr = (((object)value == null) ? ((IntPtr)0) : IL2CPP.Il2CppObjectBaseToPtr(value));
+		*ptr = (value == null) ? IntPtr.Zero : IL2CPP.Il2CppObjectBaseToPtr(value);
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_OnServerFound_Public_Virtual_Final_New_Void_Action_1_ServerInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
@@ -156,7 +156,7 @@ public partial class SteamServerQuery : Il2CppSystem.Object
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr* ptr = stackalloc IntPtr[1];
-		*ptr = (((object)value == null) ? ((IntPtr)0) : IL2CPP.Il2CppObjectBaseToPtr(value));
+		*ptr = (value == null) ? IntPtr.Zero : IL2CPP.Il2CppObjectBaseToPtr(value);
 		// To detach, pass the same native delegate object that was added. A newly wrapped delegate
 		// for the same managed method may not match.
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_OnServerFound_Public_Virtual_Final_New_Void_Action_1_ServerInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
