@@ -32,11 +32,9 @@ public class SteamAuthTicket : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ticket));
+			IntPtr fieldPtr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ticket));
 			// Reads the raw reference stored at the field's offset inside the native object.
-			IntPtr intPtr1 = *(IntPtr*)num.ToPointer();
-			
-			IntPtr intPtr = intPtr1;
+			IntPtr intPtr = *(IntPtr*)fieldPtr.ToPointer();
 			// A zero reference maps to null rather than to a wrapper around a null pointer.
 			return (intPtr == IntPtr.Zero) ? null : new AuthTicket(intPtr);
 		}
@@ -46,7 +44,6 @@ public class SteamAuthTicket : Il2CppSystem.Object
 			// The store goes through the collector's write barrier. A plain pointer write at the
 			// offset could leave the collector unaware of the new reference.
 			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr.ToPointer() + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ticket)), IL2CPP.Il2CppObjectBaseToPtr(value));
-			
 		}
 	}
 
@@ -54,8 +51,8 @@ public class SteamAuthTicket : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Token_k__BackingField));
-			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)num.ToPointer());
+			IntPtr fieldPtr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Token_k__BackingField));
+			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)fieldPtr.ToPointer());
 		}
 		set
 		{
@@ -68,17 +65,14 @@ public class SteamAuthTicket : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Data_k__BackingField));
-			IntPtr intPtr1 = *(IntPtr*)num.ToPointer();
-
-			IntPtr intPtr = intPtr1;
+			IntPtr fieldPtr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Data_k__BackingField));
+			IntPtr intPtr = *(IntPtr*)fieldPtr.ToPointer();
 			return (intPtr == IntPtr.Zero) ? null : new Il2CppStructArray<byte>(intPtr);
 		}
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr.ToPointer() + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Data_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
-			
 		}
 	}
 
@@ -88,12 +82,12 @@ public class SteamAuthTicket : Il2CppSystem.Object
 		[CachedScanResults(RefRangeStart = 12189, RefRangeEnd = 12196, XrefRangeStart = 12189, XrefRangeEnd = 12196, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		get
 		{
-			IntPtr num = default(IntPtr);
+			IntPtr exc = default(IntPtr);
 			// Calls the native getter through its method pointer. The exception slot is checked
 			// before the result is converted, because a thrown native exception leaves the result
 			// without meaning.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Token_Public_Virtual_Final_New_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
-			Il2CppException.RaiseExceptionIfNecessary(num);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Token_Public_Virtual_Final_New_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return IL2CPP.Il2CppStringToManaged(intPtr2);
 		}
 	}
@@ -103,12 +97,11 @@ public class SteamAuthTicket : Il2CppSystem.Object
 		[CallerCount(0)]
 		get
 		{
-			IntPtr num = default(IntPtr);
-			IntPtr intPtr1 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Data_Public_Virtual_Final_New_Il2CppStructArray_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
-			Il2CppException.RaiseExceptionIfNecessary(num);
-			IntPtr intPtr2 = intPtr1;
+			IntPtr exc = default(IntPtr);
+			IntPtr intPtr1 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Data_Public_Virtual_Final_New_Il2CppStructArray_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// A zero result yields null, as the field accessors above do.
-			return (!(intPtr1 == IntPtr.Zero)) ? new Il2CppStructArray<byte>(intPtr2) : null;
+			return (intPtr1 == IntPtr.Zero) ? null : new Il2CppStructArray<byte>(intPtr1);
 		}
 	}
 

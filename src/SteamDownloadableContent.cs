@@ -23,10 +23,10 @@ public class SteamDownloadableContent : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__AppId_k__BackingField));
+			IntPtr fieldPtr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__AppId_k__BackingField));
 			// The id is an int stored inline in the object, so it is read and written directly,
 			// with no write barrier, unlike reference fields.
-			return *(int*)num.ToPointer();
+			return *(int*)fieldPtr.ToPointer();
 		}
 		set
 		{

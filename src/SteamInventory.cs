@@ -37,13 +37,13 @@ public class SteamInventory : Il2CppSystem.Object
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr2;
+			IntPtr exc;
 			// The native getter returns the struct boxed, so the result must be unboxed and copied
 			// out; the returned value is a snapshot, not a view of the native field.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Value_Public_InventoryResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr2);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Value_Public_InventoryResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			// Checked before touching the return value, because on a native exception the returned
 			// pointer is not a valid boxed struct.
-			Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(Steamworks.InventoryResult*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 	}
@@ -55,13 +55,12 @@ public class SteamInventory : Il2CppSystem.Object
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr2;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Items_Public_Virtual_Final_New_IReadOnlyList_1_IPlayerItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr2);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr2);
-			IntPtr intPtr3 = intPtr;
+			IntPtr exc;
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Items_Public_Virtual_Final_New_IReadOnlyList_1_IPlayerItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// A zero pointer maps to null rather than to a wrapper around address zero, so callers
 			// must null-check the list.
-			return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.IReadOnlyList<IPlayerItem>(intPtr3);
+			return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.IReadOnlyList<IPlayerItem>(intPtr);
 		}
 	}
 
@@ -70,10 +69,10 @@ public class SteamInventory : Il2CppSystem.Object
 	public virtual unsafe void Dispose()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr;
+		IntPtr exc;
 		// The native return value is ignored; only the exception slot matters for a void method.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	[CallerCount(0)]
@@ -81,13 +80,12 @@ public class SteamInventory : Il2CppSystem.Object
 	public virtual unsafe Il2CppStructArray<byte> Serialize()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr2;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Serialize_Public_Virtual_Final_New_Il2CppStructArray_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr2);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr2);
-		IntPtr intPtr3 = intPtr;
+		IntPtr exc;
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Serialize_Public_Virtual_Final_New_Il2CppStructArray_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// Null when the native method returns no array; otherwise the wrapper refers to native
 		// memory rather than to a managed copy.
-		return (intPtr == IntPtr.Zero) ? null : new Il2CppStructArray<byte>(intPtr3);
+		return (intPtr == IntPtr.Zero) ? null : new Il2CppStructArray<byte>(intPtr);
 	}
 
 	/// <summary>
@@ -174,11 +172,11 @@ public class SteamInventory : Il2CppSystem.Object
 		public unsafe __c()
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c>.NativeClassPtr))
 		{
-			IntPtr intPtr;
+			IntPtr exc;
 			// Allocation in the chained constructor only reserves the object; this call runs the
 			// native constructor on it.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
 		[CallerCount(0)]
@@ -186,15 +184,14 @@ public class SteamInventory : Il2CppSystem.Object
 		public unsafe SteamItem __ctor_b__6_0(Steamworks.InventoryItem i)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
+			IntPtr exc;
 			// Native invoke takes an array of argument pointers; a value-type argument is passed
 			// as a pointer to its unboxed data, so one slot is enough.
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(i));
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ctor_b__6_0_Internal_SteamItem_InventoryItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			IntPtr intPtr3 = intPtr2;
-			return (intPtr2 == IntPtr.Zero) ? null : new SteamItem(intPtr3);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ctor_b__6_0_Internal_SteamItem_InventoryItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+			return (intPtr2 == IntPtr.Zero) ? null : new SteamItem(intPtr2);
 		}
 
 		static __c()
@@ -220,8 +217,7 @@ public class SteamInventory : Il2CppSystem.Object
 			{
 				IntPtr intPtr = default(IntPtr);
 				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9, &intPtr);
-				IntPtr pointer = intPtr;
-				return (intPtr == IntPtr.Zero) ? null : new SteamInventory.__c(pointer);
+				return (intPtr == IntPtr.Zero) ? null : new SteamInventory.__c(intPtr);
 			}
 			set
 			{
@@ -238,8 +234,7 @@ public class SteamInventory : Il2CppSystem.Object
 			{
 				IntPtr intPtr = default(IntPtr);
 				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__6_0, &intPtr);
-				IntPtr pointer = intPtr;
-				return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Func<Steamworks.InventoryItem, SteamItem>(pointer);
+				return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Func<Steamworks.InventoryItem, SteamItem>(intPtr);
 			}
 			set
 			{

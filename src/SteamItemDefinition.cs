@@ -35,7 +35,6 @@ public class SteamItemDefinition : Il2CppSystem.Object
 			// A native exception raised during the call is rethrown here as a managed exception,
 			// so the result is never read after a failure.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr intPtr3 = intPtr2;
 			global::Steamworks.InventoryDef result;
 			// A zero return from the native getter becomes null rather than a wrapper around a
 			// zero pointer.
@@ -45,8 +44,7 @@ public class SteamItemDefinition : Il2CppSystem.Object
 			}
 			else
 			{
-				IntPtr obj = intPtr3;
-				result = new global::Steamworks.InventoryDef(obj);
+				result = new global::Steamworks.InventoryDef(intPtr2);
 			}
 			return result;
 		}
@@ -307,7 +305,6 @@ public class SteamItemDefinition : Il2CppSystem.Object
 		IntPtr exc;
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetRecipesContainingThis_Public_Virtual_Final_New_IEnumerable_1_PlayerItemRecipe_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		IntPtr intPtr3 = intPtr2;
 		Il2CppSystem.Collections.Generic.IEnumerable<PlayerItemRecipe> result;
 		// A null native sequence is returned as null, not as an empty sequence, so callers must
 		// check for it.
@@ -317,10 +314,9 @@ public class SteamItemDefinition : Il2CppSystem.Object
 		}
 		else
 		{
-			IntPtr obj = intPtr3;
 			// Only the native reference is wrapped here. Items are produced from the native side
 			// as the sequence is enumerated.
-			result = new Il2CppSystem.Collections.Generic.IEnumerable<PlayerItemRecipe>(obj);
+			result = new Il2CppSystem.Collections.Generic.IEnumerable<PlayerItemRecipe>(intPtr2);
 		}
 		return result;
 	}
@@ -442,8 +438,7 @@ public class SteamItemDefinition : Il2CppSystem.Object
 			}
 			else
 			{
-				IntPtr obj = intPtr2;
-				result = new global::Steamworks.InventoryDef(obj);
+				result = new global::Steamworks.InventoryDef(intPtr2);
 			}
 			return result;
 		}
@@ -478,9 +473,8 @@ public class SteamItemDefinition : Il2CppSystem.Object
 		{
 			get
 			{
-				IntPtr obj2;
-				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9, (void*)(&obj2));
-				IntPtr intPtr = obj2;
+				IntPtr intPtr;
+				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9, (void*)(&intPtr));
 				__c result;
 				if (intPtr == IntPtr.Zero)
 				{
@@ -488,8 +482,7 @@ public class SteamItemDefinition : Il2CppSystem.Object
 				}
 				else
 				{
-					IntPtr obj = intPtr;
-					result = new __c(obj);
+					result = new __c(intPtr);
 				}
 				return result;
 			}
@@ -509,9 +502,8 @@ public class SteamItemDefinition : Il2CppSystem.Object
 		{
 			get
 			{
-				IntPtr obj2;
-				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__31_0, (void*)(&obj2));
-				IntPtr intPtr = obj2;
+				IntPtr intPtr;
+				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__31_0, (void*)(&intPtr));
 				Il2CppSystem.Func<global::Steamworks.InventoryRecipe.Ingredient, PlayerItemRecipe.Ingredient> result;
 				if (intPtr == IntPtr.Zero)
 				{
@@ -519,8 +511,7 @@ public class SteamItemDefinition : Il2CppSystem.Object
 				}
 				else
 				{
-					IntPtr obj = intPtr;
-					result = new Il2CppSystem.Func<global::Steamworks.InventoryRecipe.Ingredient, PlayerItemRecipe.Ingredient>(obj);
+					result = new Il2CppSystem.Func<global::Steamworks.InventoryRecipe.Ingredient, PlayerItemRecipe.Ingredient>(intPtr);
 				}
 				return result;
 			}

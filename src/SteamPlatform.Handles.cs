@@ -114,14 +114,12 @@ public partial class SteamPlatform : Il2CppSystem.Object
 			// The offset is looked up at runtime from the field handle resolved in the static
 			// constructor, so the wrapper follows the native layout rather than a hard-coded
 			// offset.
-			nint num = *(nint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SteamPlatform.NativeFieldInfoPtr__avatars));
-			AvatarCache result;
+			nint pointer = *(nint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SteamPlatform.NativeFieldInfoPtr__avatars));
 			// A zero pointer means the native field holds null; the getter then returns null
 			// instead of wrapping address zero, so callers must check for null.
-			if (num != 0)
+			if (pointer != 0)
 			{
-				result = new AvatarCache(num);
-				return result;
+				return new AvatarCache(pointer);
 			}
 			return null;
 		}
@@ -129,12 +127,12 @@ public partial class SteamPlatform : Il2CppSystem.Object
 		{
 			// Il2CppObjectBaseToPtrNotNull throws if this wrapper has no native object, so the
 			// setter fails before any memory is written.
-			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The store goes through the runtime's write barrier rather than a plain pointer
 			// write, so the garbage collector learns that this object now references the new
 			// value. Il2CppObjectBaseToPtr maps a null value to a zero pointer, which clears the
 			// field.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(num, num + (int)IL2CPP.il2cpp_field_get_offset(SteamPlatform.NativeFieldInfoPtr__avatars), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(SteamPlatform.NativeFieldInfoPtr__avatars), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -149,14 +147,12 @@ public partial class SteamPlatform : Il2CppSystem.Object
 		{
 			// The address is computed the same way as for _avatars: the native object pointer plus
 			// the runtime-reported offset of _dlcCache.
-			nint num = *(nint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SteamPlatform.NativeFieldInfoPtr__dlcCache));
-			Il2CppSystem.Collections.Generic.Dictionary<int, SteamDownloadableContent> result;
-			if (num != 0)
+			nint pointer = *(nint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SteamPlatform.NativeFieldInfoPtr__dlcCache));
+			if (pointer != 0)
 			{
 				// The wrapper is built from the raw pointer, so edits made through it go to the
 				// native dictionary that the game itself reads.
-				result = new Il2CppSystem.Collections.Generic.Dictionary<int, SteamDownloadableContent>(num);
-				return result;
+				return new Il2CppSystem.Collections.Generic.Dictionary<int, SteamDownloadableContent>(pointer);
 			}
 			return null;
 		}
@@ -164,10 +160,10 @@ public partial class SteamPlatform : Il2CppSystem.Object
 		{
 			// Resolving the native pointer of this first means a detached wrapper throws before
 			// the barrier call.
-			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// As with _avatars, the write barrier keeps the collector aware of the new reference;
 			// a null value stores zero.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(num, num + (int)IL2CPP.il2cpp_field_get_offset(SteamPlatform.NativeFieldInfoPtr__dlcCache), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(SteamPlatform.NativeFieldInfoPtr__dlcCache), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 

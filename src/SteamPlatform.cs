@@ -128,10 +128,9 @@ public partial class SteamPlatform : Il2CppSystem.Object
 		IntPtr* param = null;
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SteamPlatform.NativeMethodInfoPtr_GetCompressedVoiceData_Public_Virtual_Final_New_Il2CppStructArray_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		IntPtr pointer = intPtr;
 		// A zero native pointer becomes null rather than a wrapper around nothing, so callers must
 		// check for null before indexing.
-		return (intPtr == IntPtr.Zero) ? (null) : (new Il2CppStructArray<byte>(pointer));
+		return (intPtr == IntPtr.Zero) ? (null) : (new Il2CppStructArray<byte>(intPtr));
 	}
 
 	/// <summary>

@@ -40,10 +40,9 @@ public partial class SteamServerQuery : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Query_Public_Base_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr intPtr = ptr;
 			// A zero pointer maps to null rather than to a wrapper around address zero. Each read
 			// builds a new wrapper, so two reads are not reference-equal.
-			return (intPtr == IntPtr.Zero) ? null : new Steamworks.ServerList.Base(intPtr);
+			return (ptr == IntPtr.Zero) ? null : new Steamworks.ServerList.Base(ptr);
 		}
 		[CallerCount(1)]
 		[CachedScanResults(RefRangeStart = 12197, RefRangeEnd = 12198, XrefRangeStart = 12197, XrefRangeEnd = 12198, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -56,7 +55,7 @@ public partial class SteamServerQuery : Il2CppSystem.Object
 			*ptr = (value != null) ? IL2CPP.Il2CppObjectBaseToPtr(value) : IntPtr.Zero;
 			// The setter is private on the native side. Invoking it by method pointer reaches it
 			// anyway, and any native logic in the setter still runs.
-			IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Query_Private_Void_Base_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Query_Private_Void_Base_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
@@ -69,10 +68,9 @@ public partial class SteamServerQuery : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Servers_Public_Virtual_Final_New_IReadOnlyList_1_ServerInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr intPtr = ptr;
 			// The list is read-only and may grow while a query runs. Callers get a live view, not
 			// a snapshot.
-			return (intPtr == IntPtr.Zero) ? null : new IReadOnlyList<ServerInfo>(intPtr);
+			return (ptr == IntPtr.Zero) ? null : new IReadOnlyList<ServerInfo>(ptr);
 		}
 	}
 
@@ -170,7 +168,7 @@ public partial class SteamServerQuery : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		// Any native exception raised during disposal is rethrown as a managed exception after the
 		// call returns.
-		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

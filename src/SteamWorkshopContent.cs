@@ -120,10 +120,9 @@ public class SteamWorkshopContent : Il2CppSystem.Object
 			IntPtr exc;
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Tags_Public_Virtual_Final_New_IEnumerable_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr result = intPtr;
 			// A zero pointer means the native getter returned null. It is passed on as null rather
 			// than wrapped, so callers must check before enumerating.
-			return (intPtr != IntPtr.Zero) ? new Il2CppSystem.Collections.Generic.IEnumerable<string>(result) : null;
+			return (intPtr != IntPtr.Zero) ? new Il2CppSystem.Collections.Generic.IEnumerable<string>(intPtr) : null;
 		}
 	}
 
@@ -182,10 +181,9 @@ public class SteamWorkshopContent : Il2CppSystem.Object
 			IntPtr exc;
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Owner_Public_Virtual_Final_New_IPlayerInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr result = intPtr;
 			// As with Tags, a native null owner becomes a managed null instead of a wrapper over a
 			// zero pointer.
-			return (intPtr != IntPtr.Zero) ? new IPlayerInfo(result) : null;
+			return (intPtr != IntPtr.Zero) ? new IPlayerInfo(intPtr) : null;
 		}
 	}
 
