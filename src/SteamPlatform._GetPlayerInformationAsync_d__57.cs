@@ -35,7 +35,7 @@ namespace Rust.Platform.Steam
             public void MoveNext()
             {
                 IntPtr MoveNextException = default(IntPtr);
-                IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out MoveNextException);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out MoveNextException);
                 // A native exception is rethrown here as a managed one instead of being dropped
                 // silently.
                 Il2CppException.RaiseExceptionIfNecessary(MoveNextException);
@@ -52,7 +52,7 @@ namespace Rust.Platform.Steam
                 IntPtr* NativeMethodInfoParam = stackalloc IntPtr[1];
                 NativeMethodInfoParam[0] = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
                 IntPtr SetStateMachineException = default(IntPtr);
-                IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)NativeMethodInfoParam, out SetStateMachineException);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)NativeMethodInfoParam, out SetStateMachineException);
                 Il2CppException.RaiseExceptionIfNecessary(SetStateMachineException);
             }
             

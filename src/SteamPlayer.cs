@@ -31,9 +31,9 @@ namespace Rust.Platform.Steam
             [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeEnd = 12205, RefRangeStart = 12198, XrefRangeStart = 12198, XrefRangeEnd = 12205, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
             get
             {
-                // This local is never read; the instance pointer is passed to the invoke call
-                // separately.
-                IntPtr NativeMethodInfoParam = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                // The result is discarded; this only makes a wrapper with no native object throw
+                // before the invoke, which fetches the instance pointer again.
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr ValueException = default(IntPtr);
                 IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Value_Public_Friend_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ValueException);
                 Il2CppException.RaiseExceptionIfNecessary(ValueException);
@@ -52,7 +52,7 @@ namespace Rust.Platform.Steam
             [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeEnd = 12205, RefRangeStart = 12198, XrefRangeStart = 12198, XrefRangeEnd = 12205, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
             get
             {
-                IntPtr NativeMethodInfoParam = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr UserIdException = default(IntPtr);
                 IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_UserId_Public_Virtual_Final_New_UInt64_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out UserIdException);
                 Il2CppException.RaiseExceptionIfNecessary(UserIdException);
@@ -70,7 +70,7 @@ namespace Rust.Platform.Steam
             [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeEnd = 0, RefRangeStart = 0, XrefRangeStart = 445482, XrefRangeEnd = 445483, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
             get
             {
-                IntPtr NativeMethodInfoParam = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr UserNameException = default(IntPtr);
                 IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_UserName_Public_Virtual_Final_New_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out UserNameException);
                 Il2CppException.RaiseExceptionIfNecessary(UserNameException);
@@ -89,7 +89,7 @@ namespace Rust.Platform.Steam
             [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeEnd = 0, RefRangeStart = 0, XrefRangeStart = 445483, XrefRangeEnd = 445484, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
             get
             {
-                IntPtr NativeMethodInfoParam = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr IsOnlineException = default(IntPtr);
                 IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsOnline_Public_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IsOnlineException);
                 Il2CppException.RaiseExceptionIfNecessary(IsOnlineException);
@@ -103,7 +103,7 @@ namespace Rust.Platform.Steam
             [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeEnd = 0, RefRangeStart = 0, XrefRangeStart = 445484, XrefRangeEnd = 445485, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
             get
             {
-                IntPtr NativeMethodInfoParam = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr IsMeException = default(IntPtr);
                 IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsMe_Public_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IsMeException);
                 Il2CppException.RaiseExceptionIfNecessary(IsMeException);
@@ -117,7 +117,7 @@ namespace Rust.Platform.Steam
             [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeEnd = 0, RefRangeStart = 0, XrefRangeStart = 445485, XrefRangeEnd = 445486, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
             get
             {
-                IntPtr NativeMethodInfoParam = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr IsFriendException = default(IntPtr);
                 IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsFriend_Public_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IsFriendException);
                 Il2CppException.RaiseExceptionIfNecessary(IsFriendException);
@@ -131,7 +131,7 @@ namespace Rust.Platform.Steam
             [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeEnd = 0, RefRangeStart = 0, XrefRangeStart = 445486, XrefRangeEnd = 445487, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
             get
             {
-                IntPtr NativeMethodInfoParam = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr IsPlayingThisGameException = default(IntPtr);
                 IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsPlayingThisGame_Public_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IsPlayingThisGameException);
                 Il2CppException.RaiseExceptionIfNecessary(IsPlayingThisGameException);
@@ -149,7 +149,7 @@ namespace Rust.Platform.Steam
             [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeEnd = 0, RefRangeStart = 0, XrefRangeStart = 445487, XrefRangeEnd = 445500, MetadataInitTokenRva = 36864344, MetadataInitFlagRva = 47232422)]
             get
             {
-                IntPtr NativeMethodInfoParam = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr ServerEndpointException = default(IntPtr);
                 IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ServerEndpoint_Public_Virtual_Final_New_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ServerEndpointException);
                 Il2CppException.RaiseExceptionIfNecessary(ServerEndpointException);
