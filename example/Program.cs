@@ -150,8 +150,8 @@ Console.WriteLine($"Equals 10001/10001: {cap.Equals(new IPlayerItemDefinition(ca
 SteamState.ItemDefinitions[30001] = new InventoryDefinition { Properties = { ["name"] = "Red Cap" }, Exchange = { new[] { (10001, 3), (20001, 1) } } };
 foreach (var recipe in cap.GetRecipesContainingThis())
 	Console.WriteLine($"Recipe with 10001: makes {recipe.ResultDefinitionId} from {string.Join(" + ", recipe.Ingredients.Select(i => $"{i.Amount}x{i.DefinitionId}"))}");
-var third = new SteamItemDefinition(new Steamworks.InventoryDef(SteamHost.NewInventoryDef(30001)));
-Console.WriteLine($"Recipes with 30001: {third.GetRecipesContainingThis().Count()}");
+var redCap = new SteamItemDefinition(new Steamworks.InventoryDef(SteamHost.NewInventoryDef(30001)));
+Console.WriteLine($"Recipes with 30001: {redCap.GetRecipesContainingThis().Count()}");
 var direct = SteamItemDefinition.SteamToPlatformRecipe(new Steamworks.InventoryRecipe(SteamHost.NewInventoryRecipe(30001)));
 Console.WriteLine($"SteamToPlatformRecipe: makes {direct.ResultDefinitionId} from {direct.Ingredients.Length} ingredients; cached lambda set: {SteamItemDefinition.__c.__9__31_0 != null}");
 
@@ -167,8 +167,6 @@ Console.WriteLine($"Inventory {inventory.Value.Handle}: {inventory.Items.Count} 
 Console.WriteLine($"Serialize: {inventory.Serialize().Length} bytes");
 inventory.Dispose();
 Console.WriteLine($"Result gone after Dispose: {!SteamState.InventoryResults.ContainsKey(1)}");
-
-// (later jobs run here, on the initialised platform)
 
 platform.Shutdown();
 Console.WriteLine($"IsValid after Shutdown: {platform.IsValid}");

@@ -94,7 +94,7 @@ public class InventoryTests
 		Assert.Equal(900UL, item.Value.Id);
 		Assert.NotEqual(item.Value.Pointer, item.Value.Pointer);
 
-		Assert.Throws<NullReferenceException>(() => new SteamItem((InventoryItem)null));
+		Assert.Throws<NullReferenceException>(() => new SteamItem(null));
 	}
 
 	[Fact]

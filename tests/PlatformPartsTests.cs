@@ -83,12 +83,12 @@ public unsafe class PlatformPartsTests
 	{
 		var machine = new SteamPlatform._GetAuthSessionTicketAsync_d__53(SteamHost.NewAuthTicketStateMachine());
 		var copy = machine.__u__1;
-		IntPtr task = IL2CPP.GetIl2CppField(IL2CPP.il2cpp_object_get_class(copy.Pointer), "m_task");
-		IntPtr* slot = (IntPtr*)(copy.Pointer + (int)IL2CPP.il2cpp_field_get_offset(task));
+		IntPtr taskField = IL2CPP.GetIl2CppField(IL2CPP.il2cpp_object_get_class(copy.Pointer), "m_task");
+		IntPtr* slot = (IntPtr*)(copy.Pointer + (int)IL2CPP.il2cpp_field_get_offset(taskField));
 		IntPtr stored = *slot;
 		Assert.NotEqual(IntPtr.Zero, stored);
 		*slot = IntPtr.Zero;
-		Assert.Equal(stored, *(IntPtr*)(machine.__u__1.Pointer + (int)IL2CPP.il2cpp_field_get_offset(task)));
+		Assert.Equal(stored, *(IntPtr*)(machine.__u__1.Pointer + (int)IL2CPP.il2cpp_field_get_offset(taskField)));
 
 		var closure = new SteamPlatform.__c();
 		Assert.Equal(Il2CppClassPointerStore<SteamPlatform.__c>.NativeClassPtr, IL2CPP.il2cpp_object_get_class(closure.Pointer));

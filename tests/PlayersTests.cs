@@ -83,8 +83,8 @@ public class PlayersTests
 		var me = new SteamPlayer(SteamHost.NewPlayer(76561198000000042));
 		Assert.True(me.IsMe);
 		Assert.Equal("ada", me.UserName);
-		Assert.True(lin.Equals((Il2CppSystem.Object)lin));
-		Assert.False(lin.Equals((Il2CppSystem.Object)me));
+		Assert.True(lin.Equals(lin));
+		Assert.False(lin.Equals(me));
 	}
 
 	[Fact]

@@ -39,7 +39,7 @@ public class ServerQueryAndWorkshopTests
 		Assert.Equal(["Alpha", "Beta"], query.Servers.Select(s => s.Name));
 		Assert.Equal(12, query._Servers_k__BackingField[0].Players);
 		var alpha = query.Servers[0];
-		Assert.True(alpha.Equals((Il2CppSystem.Object)alpha));
+		Assert.True(alpha.Equals(alpha));
 		Assert.Equal("eu", steamList.Filters["region"]);
 
 		query.remove_OnServerFound(a);

@@ -21,22 +21,21 @@ public static unsafe partial class SteamHost
 		PlayerIngredient = NestedClass(PlayerItemRecipe, "Ingredient", true, ("DefinitionId", 4), ("Amount", 4));
 
 		// SteamItemDefinition
-		var D = SteamItemDefinition;
-		Body(D, T + 24, (self, a) => GetRef(self, "<Value>k__BackingField"));
-		Body(D, T + 25, (self, a) => { SetRef(self, "<Value>k__BackingField", a[0]); return 0; });
-		Body(D, T + 26, (self, a) => Box(DefId(self)));
+		Body(SteamItemDefinition, T + 24, (self, a) => GetRef(self, "<Value>k__BackingField"));
+		Body(SteamItemDefinition, T + 25, (self, a) => { SetRef(self, "<Value>k__BackingField", a[0]); return 0; });
+		Body(SteamItemDefinition, T + 26, (self, a) => Box(DefId(self)));
 		foreach (var (token, name) in new[] { (T + 27, "name"), (T + 28, "description"), (T + 29, "type"), (T + 30, "icon_url"), (T + 33, "price_category"), (T + 36, "itemshortname") })
-			Body(D, token, (self, a) => NewString(Property(DefId(self), name)));
-		Body(D, T + 31, (self, a) => Box(Definition(DefId(self))?.LocalPrice ?? 0));
-		Body(D, T + 32, (self, a) => NewString(Definition(DefId(self)) is { } d ? $"{d.LocalPrice / 100}.{d.LocalPrice % 100:00} {SteamState.PriceCurrency}" : null));
-		Body(D, T + 34, (self, a) => Box(Property(DefId(self), "type") == "generator"));
-		Body(D, T + 35, (self, a) => Box(Property(DefId(self), "marketable") == "true"));
-		Body(D, T + 37, (self, a) => Box(ULongProperty(DefId(self), "workshopid")));
-		Body(D, T + 38, (self, a) => Box(ULongProperty(DefId(self), "workshopdownload")));
-		Body(D, T + 39, (self, a) =>
+			Body(SteamItemDefinition, token, (self, a) => NewString(Property(DefId(self), name)));
+		Body(SteamItemDefinition, T + 31, (self, a) => Box(Definition(DefId(self))?.LocalPrice ?? 0));
+		Body(SteamItemDefinition, T + 32, (self, a) => NewString(Definition(DefId(self)) is { } d ? $"{d.LocalPrice / 100}.{d.LocalPrice % 100:00} {SteamState.PriceCurrency}" : null));
+		Body(SteamItemDefinition, T + 34, (self, a) => Box(Property(DefId(self), "type") == "generator"));
+		Body(SteamItemDefinition, T + 35, (self, a) => Box(Property(DefId(self), "marketable") == "true"));
+		Body(SteamItemDefinition, T + 37, (self, a) => Box(ULongProperty(DefId(self), "workshopid")));
+		Body(SteamItemDefinition, T + 38, (self, a) => Box(ULongProperty(DefId(self), "workshopdownload")));
+		Body(SteamItemDefinition, T + 39, (self, a) =>
 		{
 			int id = DefId(self);
-			var toPlatform = FindMethod(D, "SteamToPlatformRecipe", 1);
+			var toPlatform = FindMethod(SteamItemDefinition, "SteamToPlatformRecipe", 1);
 			nint list = NativeCollections.NewList(PlayerItemRecipe);
 			foreach (var (result, def) in SteamState.ItemDefinitions.OrderBy(p => p.Key))
 				foreach (var ingredients in def.Exchange.Where(r => r.Any(i => i.DefinitionId == id)))
@@ -46,7 +45,7 @@ public static unsafe partial class SteamHost
 				}
 			return list;
 		});
-		Body(D, T + 40, (self, a) =>
+		Body(SteamItemDefinition, T + 40, (self, a) =>
 		{
 			nint from = Deref(*(nint*)DataAddr(InventoryRecipe, a[0], "Ingredients"));
 			nint select = CachedLambda(ItemDefinitionC, "<>9__31_0", T + 158);
@@ -61,10 +60,10 @@ public static unsafe partial class SteamHost
 			SetRef(recipe, "Ingredients", to);
 			return recipe;
 		});
-		NativeBody sameDefinition = (self, a) => Box(a[0] != 0 && ClassOf(a[0]) == D && DefId(a[0]) == DefId(self));
-		Body(D, T + 41, sameDefinition);
-		Body(D, T + 42, sameDefinition);
-		Body(D, T + 43, (self, a) => Box(DefId(self)));
+		NativeBody sameDefinition = (self, a) => Box(a[0] != 0 && ClassOf(a[0]) == SteamItemDefinition && DefId(a[0]) == DefId(self));
+		Body(SteamItemDefinition, T + 41, sameDefinition);
+		Body(SteamItemDefinition, T + 42, sameDefinition);
+		Body(SteamItemDefinition, T + 43, (self, a) => Box(DefId(self)));
 		Body(ItemDefinitionC, T + 158, (self, a) =>
 		{
 			nint ingredient = New(PlayerIngredient);

@@ -46,8 +46,7 @@ public static unsafe partial class SteamHost
 	public static nint NewAuthTicketStateMachine()
 	{
 		nint box = New(AuthTicketStateMachine);
-		var awaiter = Mscorlib("System.Runtime.CompilerServices", "TaskAwaiter`1");
-		*(nint*)(Addr(box, "<>u__1") + (nint)FindField(awaiter, "m_task").Offset - HeaderSize) = New(Mscorlib("System.Threading.Tasks", "Task`1"));
+		*(nint*)DataAddr(Mscorlib("System.Runtime.CompilerServices", "TaskAwaiter`1"), Addr(box, "<>u__1"), "m_task") = New(Mscorlib("System.Threading.Tasks", "Task`1"));
 		return box;
 	}
 }

@@ -1,6 +1,6 @@
 // Host stand-in: the native classes of Rust.Platform.Steam.dll and of the proxied game types, with
 // the fields the wrappers resolve (sizes from their types) and every method token src/ uses. Bodies
-// for the jobs are attached in the files beside this one, one file an area.
+// are attached in the files beside this one, one file an area.
 using System;
 using static Host.NativeRuntime;
 
@@ -33,8 +33,7 @@ public static unsafe partial class SteamHost
 
 	internal static void Register()
 	{
-		var obj = Mscorlib("System", "Object");
-		AddMethod(obj, 0, "Equals", 1, (self, a) => Box(self == a[0]), "Object");
+		AddMethod(Mscorlib("System", "Object"), 0, "Equals", 1, (self, a) => Box(self == a[0]), "Object");
 		NativeCollections.Register();
 		DelegateClass("Func`2", 1);
 		DelegateClass("Action`1", 1);

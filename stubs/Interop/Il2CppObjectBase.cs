@@ -13,14 +13,14 @@ namespace Il2CppInterop.Runtime.InteropTypes
 
 namespace Il2CppInterop.Runtime.InteropTypes.Arrays
 {
-	/// <summary>A native array of unmanaged elements, read and written in native memory.</summary>
+	/// <summary>A native array of unmanaged elements, read in native memory.</summary>
 	public unsafe class Il2CppStructArray<T> : Il2CppObjectBase, System.Collections.Generic.IEnumerable<T> where T : unmanaged
 	{
 		public Il2CppStructArray(IntPtr pointer) : base(pointer) { }
 
 		public int Length => (int)*(long*)(Pointer + 24);
 
-		public T this[int index] => (uint)index < (uint)Length ? ((T*)(Pointer + 32))[index] : throw new IndexOutOfRangeException();
+		public T this[int index] => (uint)index < (uint)Length ? ((T*)(Pointer + Host.NativeRuntime.ArrayDataOffset))[index] : throw new IndexOutOfRangeException();
 
 		public System.Collections.Generic.IEnumerator<T> GetEnumerator()
 		{

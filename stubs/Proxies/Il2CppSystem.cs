@@ -91,7 +91,7 @@ namespace Il2CppSystem
 		{
 			if (value is string s) return IL2CPP.ManagedStringToIl2Cpp(s);
 			if (value is ValueType v && typeof(ValueType).IsAssignableFrom(typeof(T))) return IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(v));
-			if (value is Il2CppObjectBase o || value == null) return IL2CPP.Il2CppObjectBaseToPtr(value as Il2CppObjectBase);
+			if (value is null or Il2CppObjectBase) return IL2CPP.Il2CppObjectBaseToPtr(value as Il2CppObjectBase);
 			IntPtr box = IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<T>.NativeClassPtr, (IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref value));
 			return IL2CPP.il2cpp_object_unbox(box);
 		}
